@@ -16,7 +16,7 @@ public void Update()
 	float lengthInY = bounds.extents.y;
 	float lengthInX = bounds.extents.x;
 	
-	Vector3 pt = transform.TransformPoint(new Vector3(lengthInX,lengthInY,lengthInY));
+	Vector3 pt = transform.TransformPoint(new Vector3(lengthInX,lengthInY,lengthInZ));
 	
 	// Any nonzero input latches the flip until it finishes.
 	if(Input.GetAxis("shiftblock") != 0)
